@@ -376,13 +376,6 @@ namespace SBD_Programmer
 
 
 
-        private void portSettingsToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            PortSettings ps = new PortSettings();
-            ps.ShowDialog();
-            RefreshStatus();
-        }
-
         private void btnCloseCOMPort_Click(object sender, EventArgs e)
         {
             try

@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
+using SBD_Programmer;
 
 namespace SBD_Parser
 {
