@@ -60,6 +60,7 @@ namespace SBD_Parser
             this.btnOpenSaveDirectory.TabIndex = 34;
             this.btnOpenSaveDirectory.Text = "Open Save Directory";
             this.btnOpenSaveDirectory.UseVisualStyleBackColor = true;
+            this.btnOpenSaveDirectory.Click += new System.EventHandler(this.btnOpenSaveDirectory_Click);
             // 
             // lblFileName
             // 

@@ -43,7 +43,7 @@ namespace SBD_Parser
 
 
                     sb.Append(txtHeader.Text + txtMessage.Text);
-                    using (StreamWriter writer = new StreamWriter(savepath + "\\" + txtFileName.Text + ".sbd", true))
+                    using (StreamWriter writer = new StreamWriter(Path.Combine(savepath, txtFileName.Text + ".sbd"), true))
                     {
                         writer.Write(sb.ToString());
                     }
@@ -64,6 +64,11 @@ namespace SBD_Parser
             {
                 MessageBox.Show("Enter a file name");
             }
+        }
+
+        private void btnOpenSaveDirectory_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start(savepath);
         }
 
         private void setHeadersToolStripMenuItem_Click(object sender, EventArgs e)

@@ -39,6 +39,7 @@ namespace SBD_Parser
             this.viewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.bitValuesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.programmerToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.messageCreatorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportAsCSVToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exportAsKMLToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -135,7 +136,8 @@ namespace SBD_Parser
             // 
             this.viewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.bitValuesToolStripMenuItem,
-            this.programmerToolStripMenuItem});
+            this.programmerToolStripMenuItem,
+            this.messageCreatorToolStripMenuItem});
             this.viewToolStripMenuItem.Name = "viewToolStripMenuItem";
             this.viewToolStripMenuItem.Size = new System.Drawing.Size(44, 20);
             this.viewToolStripMenuItem.Text = "View";
@@ -153,6 +155,13 @@ namespace SBD_Parser
             this.programmerToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.programmerToolStripMenuItem.Text = "Programmer";
             this.programmerToolStripMenuItem.Click += new System.EventHandler(this.programmerToolStripMenuItem_Click);
+            // 
+            // messageCreatorToolStripMenuItem
+            // 
+            this.messageCreatorToolStripMenuItem.Name = "messageCreatorToolStripMenuItem";
+            this.messageCreatorToolStripMenuItem.Size = new System.Drawing.Size(162, 22);
+            this.messageCreatorToolStripMenuItem.Text = "Message Creator";
+            this.messageCreatorToolStripMenuItem.Click += new System.EventHandler(this.messageCreatorToolStripMenuItem_Click);
             // 
             // exportToolStripMenuItem
             // 
@@ -410,6 +419,7 @@ namespace SBD_Parser
         private System.Windows.Forms.ToolStripMenuItem kMLToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem cSVToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem programmerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem messageCreatorToolStripMenuItem;
 
 
     }

@@ -462,11 +462,6 @@ namespace SBD_Parser
             }
         }
 
-        private void btnOpenSaveDirectory_Click(object sender, EventArgs e)
-        {
-            System.Diagnostics.Process.Start(savepath);
-        }
-
         private void lstResults_DragDrop(object sender, DragEventArgs e)
         {
             //Add files to the list
@@ -869,6 +864,12 @@ namespace SBD_Parser
         {
             SBD_Programmer.Programmer sp = new SBD_Programmer.Programmer();
             sp.ShowDialog();
+        }
+
+        private void messageCreatorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SBDMessageCreator mc = new SBDMessageCreator();
+            mc.ShowDialog();
         }
 
         private void wizardToolStripMenuItem_Click(object sender, EventArgs e)
