@@ -691,6 +691,7 @@ namespace SBD_Programmer
             {
                 SBD_Programmer.Properties.Settings.Default["FileName"] = xmlFileDialog.FileName;
                 sFileName = global::SBD_Programmer.Properties.Settings.Default["FileName"] as string;
+                xmlio = new XmlIO(sFileName);
                 RefreshParamList();
                 RefreshDGV();
             }
