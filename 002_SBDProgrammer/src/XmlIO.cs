@@ -61,20 +61,21 @@ namespace SBD_Programmer
                     string point = dr["Longitude"] + "," + dr["Latitude"];
                     coordinates += point + " ";
 
+                    //Each chosen field that the row holds
                     string description = "";
-                    if (supplyV)
+                    if (supplyV && dr["SupplyVoltage"].ToString() != "")
                         description += "Supply Voltage: " + dr["SupplyVoltage"] + "\n";
-                    if (adc2)
+                    if (adc2 && dr["ADC2"].ToString() != "")
                         description += "ADC 2: " + dr["ADC2"] + "\n";
-                    if (adc3)
+                    if (adc3 && dr["ADC3"].ToString() != "")
                         description += "ADC 3: " + dr["ADC3"] + "\n";
-                    if (gpio0)
+                    if (gpio0 && dr["GPIO0"].ToString() != "")
                         description += "GPIO 0: " + dr["GPIO0"] + "\n";
-                    if (gpio1)
+                    if (gpio1 && dr["GPIO1"].ToString() != "")
                         description += "GPIO 1: " + dr["GPIO1"] + "\n";
-                    if (acc)
+                    if (acc && dr["ACC"].ToString() != "")
                         description += "ACC\n" + dr["ACC"] + "\n";
-                    if (gyro)
+                    if (gyro && dr["GYRO"].ToString() != "")
                         description += "GYRO\n" + dr["GYRO"] + "\n";
 
                     writer.WriteStartElement("Placemark");
