@@ -106,13 +106,16 @@ namespace SBDParser.Tests
         }
 
         [Fact]
-        public void WizardChoicesAreWrittenToTheBoard()
+        public void WizardChoicesAreWrittenToTheBoardFromTheTableInUse()
         {
-            Table();
+            string other = Path.Combine(Dir, "other.xml");
+            File.Copy(Table(), other);
             using (Board board = new Board())
             using (Programmer programmer = new Programmer())
             {
                 Assert.Empty(OpenPort(programmer));
+                using (new Dialogs(Dialogs.Pick(other)))
+                    Dialogs.Click(programmer, "setXMLPathToolStripMenuItem");
                 using (new Dialogs(wizard => WizardTests.Finish(wizard)))
                     Dialogs.Click(programmer, "wizardToolStripMenuItem");
                 board.WaitFor("AT-WCONST 21,0");
