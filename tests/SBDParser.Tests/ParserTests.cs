@@ -40,6 +40,7 @@ namespace SBDParser.Tests
         {
             Form1 shown = null;
             string[] menus = null;
+            int dayBits = 0;
             using (Timer timer = new Timer { Interval = 100 })
             {
                 timer.Tick += delegate
@@ -49,6 +50,7 @@ namespace SBDParser.Tests
                         return;
                     timer.Stop();
                     menus = Dialogs.Get<MenuStrip>(shown, "menuStrip1").Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
+                    dayBits = Dialogs.Get<int>(shown, "daybits");
                     Dialogs.Click(shown, "exitToolStripMenuItem");
                 };
                 timer.Start();
@@ -56,6 +58,7 @@ namespace SBDParser.Tests
             }
             Assert.Equal("Parser", shown.Text);
             Assert.Equal(new[] { "File", "View", "Export", "Settings", "About" }, menus);
+            Assert.Equal(9, dayBits);
             Assert.True(shown.IsDisposed);
         }
 
