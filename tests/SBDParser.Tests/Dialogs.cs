@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,7 +51,7 @@ namespace SBDParser.Tests
             };
         }
 
-        public static T Find<T>(Control parent, Func<T, bool> match) where T : Control
+        private static T Find<T>(Control parent, Func<T, bool> match) where T : Control
         {
             foreach (Control c in parent.Controls)
             {
