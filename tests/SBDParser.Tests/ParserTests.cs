@@ -19,16 +19,13 @@ namespace SBDParser.Tests
 
         private static List<string> Open(Form1 form, params string[] paths)
         {
-            using (Dialogs dialogs = new Dialogs(Dialogs.Pick(paths)))
-            {
-                Dialogs.Click(form, "opemToolStripMenuItem");
-                return dialogs.Messages;
-            }
+            return ChooseFiles(form, "opemToolStripMenuItem", paths);
         }
 
-        private static List<string> Export(Form1 form, string menuItem, string path)
+        // Clicks the menu item and picks the paths in the file dialog that it opens
+        private static List<string> ChooseFiles(Form1 form, string menuItem, params string[] paths)
         {
-            using (Dialogs dialogs = new Dialogs(Dialogs.Pick(path)))
+            using (Dialogs dialogs = new Dialogs(Dialogs.Pick(paths)))
             {
                 Dialogs.Click(form, menuItem);
                 return dialogs.Messages;
@@ -183,7 +180,7 @@ namespace SBDParser.Tests
             {
                 form.Show();
                 Open(form, a, b);
-                Assert.Equal(new[] { "Saved Successfully" }, Export(form, "cSVToolStripMenuItem", csv));
+                Assert.Equal(new[] { "Saved Successfully" }, ChooseFiles(form, "cSVToolStripMenuItem", csv));
             }
             string[] lines = File.ReadAllLines(csv);
             Assert.Equal(3, lines.Length);
@@ -200,7 +197,7 @@ namespace SBDParser.Tests
             {
                 form.Show();
                 Open(form, Fix("a.sbd", 45123456, -75654321), Sbd("b.sbd", 0x04 | 0x01, 45200000, 32, -75700000, 32, 100, 8));
-                Assert.Equal(new[] { "Saved Succesfully" }, Export(form, "exportAsKMLToolStripMenuItem", kml));
+                Assert.Equal(new[] { "Saved Succesfully" }, ChooseFiles(form, "exportAsKMLToolStripMenuItem", kml));
             }
             XNamespace ns = "http://www.opengis.net/kml/2.2";
             XElement[] placemarks = XDocument.Load(kml).Descendants(ns + "Placemark").ToArray();
@@ -229,7 +226,7 @@ namespace SBDParser.Tests
                 }))
                     Dialogs.Click(form, "kMLSettingsToolStripMenuItem");
                 Open(form, Sbd("a.sbd", 0x04 | 0x01, 45200000, 32, -75700000, 32, 100, 8));
-                Export(form, "kMLToolStripMenuItem", kml);
+                ChooseFiles(form, "kMLToolStripMenuItem", kml);
             }
             string text = File.ReadAllText(kml);
             Assert.Contains("<Point>", text);
