@@ -1,16 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace SBDParser.Tests
 {
-    // Answers, in order, the modal forms that a test's click opens; message boxes are noted and closed
+    // Answers, in order, the modal forms that a test's click opens; message boxes are noted and closed.
+    // A form still open 5 s after its answer is closed, and the test fails naming it
     public sealed class Dialogs : IDisposable
     {
         private readonly Queue<Action<Form>> answers;
-        private readonly HashSet<Form> seen = new HashSet<Form>();
+        // Each form answered, with when its answer ended
+        private readonly Dictionary<Form, DateTime> seen = new Dictionary<Form, DateTime>();
+        private readonly List<string> stuck = new List<string>();
         private readonly Timer timer = new Timer { Interval = 50 };
         public readonly List<string> Messages = new List<string>();
 
@@ -23,30 +28,43 @@ namespace SBDParser.Tests
 
         private void Answer()
         {
-            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.Contains(f));
+            foreach (Form open in seen.Keys.Where(f => f.Visible && DateTime.Now - seen[f] > TimeSpan.FromSeconds(5)).ToArray())
+            {
+                stuck.Add("\"" + open.Text + "\" was still open 5 s after it was answered");
+                seen[open] = DateTime.MaxValue;
+                open.Close();
+            }
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !seen.ContainsKey(f));
             if (form == null)
                 return;
-            seen.Add(form);
+            seen[form] = DateTime.MaxValue;
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            Action<Form> answer = f => f.Close();
             if (text != null)
-            {
                 Messages.Add((string)text.GetValue(form));
-                form.BeginInvoke((Action)form.Close);
-            }
-            else
+            else if (answers.Count > 0)
+                answer = answers.Dequeue();
+            form.BeginInvoke((Action)(() =>
             {
-                Action<Form> answer = answers.Count > 0 ? answers.Dequeue() : (f => f.Close());
-                form.BeginInvoke((Action)(() => answer(form)));
-            }
+                answer(form);
+                seen[form] = DateTime.Now;
+            }));
         }
 
-        // A file dialog's answer: the paths typed into its file name box, then Open or Save
+        // A file dialog's answer: the paths typed into its file name box, then Open or Save.
+        // Mono's dialog starts in the last folder used, or in a Desktop folder that may not exist, and then
+        // refuses every file: so an Open dialog is first taken to the folder of the first path, as a user would
         public static Action<Form> Pick(params string[] paths)
         {
             return form =>
             {
-                Find<ComboBox>(form, c => c.DropDownStyle == ComboBoxStyle.DropDown).Text =
-                    paths.Length == 1 ? paths[0] : string.Join(" ", paths.Select(p => "\"" + p + "\""));
+                ComboBox fileName = Find<ComboBox>(form, c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                if (Get<CommonDialog>(form, "owner") is OpenFileDialog)
+                {
+                    fileName.Text = Path.GetDirectoryName(paths[0]);
+                    ((Button)form.AcceptButton).PerformClick();
+                }
+                fileName.Text = paths.Length == 1 ? paths[0] : string.Join(" ", paths.Select(p => "\"" + p + "\""));
                 ((Button)form.AcceptButton).PerformClick();
             };
         }
@@ -82,6 +100,8 @@ namespace SBDParser.Tests
         public void Dispose()
         {
             timer.Dispose();
+            if (stuck.Count > 0)
+                Assert.Fail(string.Join("; ", stuck) + string.Concat(Messages.Select(m => "; a message box said: " + m)));
         }
     }
 }
