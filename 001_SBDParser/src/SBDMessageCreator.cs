@@ -75,6 +75,7 @@ namespace SBD_Parser
         {
          SetHeader SetHeaderForm = new SetHeader();
             SetHeaderForm.ShowDialog();
+            SetHeaderForm.Dispose();
         }
     }
 }

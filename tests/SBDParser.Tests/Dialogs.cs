@@ -8,7 +8,7 @@ using Xunit;
 
 namespace SBDParser.Tests
 {
-    // Answers, in order, the modal forms that a test's click opens; message boxes are noted and closed.
+    // Answers, in order, the modal forms that a test's click opens; message boxes are noted and answered.
     // A form still open 5 s after its answer is closed, and the test fails naming it
     public sealed class Dialogs : IDisposable
     {
@@ -41,7 +41,11 @@ namespace SBDParser.Tests
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             Action<Form> answer = f => f.Close();
             if (text != null)
+            {
+                // A message box is answered with its first button: OK, or Yes to replace a file
                 Messages.Add((string)text.GetValue(form));
+                answer = f => ((Button)f.AcceptButton).PerformClick();
+            }
             else if (answers.Count > 0)
                 answer = answers.Dequeue();
             form.BeginInvoke((Action)(() =>

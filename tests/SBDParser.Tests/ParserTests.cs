@@ -122,7 +122,7 @@ namespace SBDParser.Tests
         public void EveryFieldDecodesAcrossBytesAndWithItsSign()
         {
             string a = Sbd("a.sbd", 0xFF, 45123456, 32, -75654321, 32, 14, 8, 300, 9, 13, 5, 37, 6,
-                100, 8, 2048, 12, 1024, 12, 1, 1, 1, 1, 100, 12, 200, 12, 0, 12, -5, 8, -300, 16, 300, 16, -1, 16);
+                100, 8, 2048, 12, 1024, 12, 1, 1, 1, 1, 100, 12, -5, 12, 1, 12, -5, 8, -300, 16, 300, 16, -1, 16);
             using (Form1 form = new Form1())
             {
                 form.Show();
@@ -131,8 +131,8 @@ namespace SBDParser.Tests
                 {
                     "Latitude=45.123456", "Longitude=-75.654321", "Year=2014", "Day=300", "Hour=13", "Minute=37",
                     "Date (mm/dd/yyyy)=10/27/2014", "Supply Voltage (ADC Ch 1)=3.867", "ADC Channel 2=1.65",
-                    "ADC Channel 3=0.825", "GPIO Channel 0=1", "GPIO Channel 1=1", "ACC X=100", "ACC Y=200",
-                    "ACC Z=0", "Temperature=18", "GYRO X=-300", "GYRO Y=300", "GYRO Z=-1"
+                    "ADC Channel 3=0.825", "GPIO Channel 0=1", "GPIO Channel 1=1", "ACC X=1600", "ACC Y=-80",
+                    "ACC Z=16", "Temperature=18", "GYRO X=-300", "GYRO Y=300", "GYRO Z=-1"
                 }, Results(form));
             }
         }
@@ -187,6 +187,29 @@ namespace SBDParser.Tests
             Assert.StartsWith("File Name,Latitude,Longitude,Year,Day,Date,Hour,Minute,Supply Voltage", lines[0]);
             Assert.Equal(a + ",45.123456,-75.654321,2014,45,2/14/2014,13,37,,,,,,,,,,,,", lines[1]);
             Assert.Equal(b + ",,,,,,,,3.867,,,,,,,,,,,", lines[2]);
+        }
+
+        [Fact]
+        public void SaveAsCsvSkipsAFileItCannotReadAndReplacesTheOldFileOnlyWhenWritten()
+        {
+            string a = Sbd("a.sbd", 0x04, 100, 8);
+            string b = Sbd("b.sbd", 0x04, 200, 8);
+            string csv = Path.Combine(Dir, "out.csv");
+            File.WriteAllText(csv, "old export\r\n");
+            using (Form1 form = new Form1())
+            {
+                form.Show();
+                Open(form, a, b);
+                File.Delete(b);
+                // Another program holds the old file open, so the first export cannot write it
+                using (new FileStream(csv, FileMode.Open, FileAccess.Read, FileShare.None))
+                    Assert.DoesNotContain("Saved Successfully", ChooseFiles(form, "cSVToolStripMenuItem", csv));
+                Assert.Contains("Saved Successfully", ChooseFiles(form, "cSVToolStripMenuItem", csv));
+            }
+            string[] lines = File.ReadAllLines(csv);
+            Assert.Equal(2, lines.Length);
+            Assert.StartsWith("File Name,", lines[0]);
+            Assert.Equal(a + ",,,,,,,,3.867,,,,,,,,,,,", lines[1]);
         }
 
         [Fact]

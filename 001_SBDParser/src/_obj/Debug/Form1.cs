@@ -57,6 +57,8 @@ namespace SBD_Parser
             //Setup File Saving
             sfdKML.Filter = "KML Files (*.kml)|*.kml";
             sfdCSV.Filter = "CSV Files (*.csv)|*.csv";
+            sfdKML.InitialDirectory = (string)Properties.Settings.Default["SaveFilePath"];
+            sfdCSV.InitialDirectory = (string)Properties.Settings.Default["SaveFilePath"];
         }
 
         //Set the number of bits to read from the settings
@@ -92,7 +94,7 @@ namespace SBD_Parser
         //Open files 
         private void opemToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            openFileDialog1.Filter = "All files (*.*)|*.*|sbd files (*.sbd)|(*.sbd)|txt files (*.txt)|*.txt";
+            openFileDialog1.Filter = "All files (*.*)|*.*|sbd files (*.sbd)|*.sbd|txt files (*.txt)|*.txt";
             openFileDialog1.Title = "Please select a file to Decode";
             openFileDialog1.Multiselect = true;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
@@ -137,7 +139,7 @@ namespace SBD_Parser
             {
 
                 
-                using(BinaryReader reader = new BinaryReader(File.Open(filename,FileMode.Open)))
+                using(BinaryReader reader = new BinaryReader(File.Open(filename,FileMode.Open,FileAccess.Read,FileShare.ReadWrite)))
                    
                 {
                   
@@ -165,6 +167,9 @@ namespace SBD_Parser
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                bytesRead = null;
+                dgvDataDisplay.Rows.Clear();
+                return;
             }
 
             GetDataValues();
@@ -256,7 +261,7 @@ namespace SBD_Parser
             }
             catch
             {
-                return 0;
+                throw;
             }
 
         }
@@ -351,13 +356,13 @@ namespace SBD_Parser
                     
                     value = ReadBitValues(accxbits);
                     oper = value << 4;
-                    oper = GetTwosCompliment(value, 16);
+                    oper = GetTwosCompliment(oper, 16);
 
                     AddToDGV(counter++, "ACC X",oper, value);
 
                     value = ReadBitValues(accybits);
                     oper = value << 4;
-                    oper = GetTwosCompliment(value, 16);
+                    oper = GetTwosCompliment(oper, 16);
 
                     AddToDGV(counter++, "ACC Y", oper, value);
 
@@ -459,6 +464,9 @@ namespace SBD_Parser
             {
                 Properties.Settings.Default["SaveFilePath"] = (string)(folderBrowserDialog1.SelectedPath);
                 savepath = (string)Properties.Settings.Default["SaveFilePath"];
+                sfdKML.InitialDirectory = savepath;
+                sfdCSV.InitialDirectory = savepath;
+                Properties.Settings.Default.Save();
             }
         }
 
@@ -782,12 +790,11 @@ namespace SBD_Parser
                 try
                 {
 
-                    using (StreamWriter outfile = new StreamWriter(sfdCSV.FileName, true))
+                    using (StreamWriter outfile = new StreamWriter(sfdCSV.FileName, false))
                     {
                         outfile.Write(sb.ToString());
                     }
-                    sb.Length = 0;
-                    sb.Capacity = 0;
+                    MessageBox.Show("Saved Successfully");
                 }
 
                 catch (Exception ex)
@@ -796,7 +803,8 @@ namespace SBD_Parser
                 }
                 finally
                 {
-                    MessageBox.Show("Saved Successfully");
+                    sb.Length = 0;
+                    sb.Capacity = 0;
                 } sfdCSV.FileName = "";
               
                 
@@ -830,7 +838,7 @@ namespace SBD_Parser
                 lblBitValues.Visible = false;
                 txtBinary.Visible = false;
                 bitValuesToolStripMenuItem.Checked = false;
-                lstResults.Height += txtBinary.Height+40;
+                lstResults.Height += txtBinary.Height+20;
                 int btnclear = btnClear.Location.Y + (txtBinary.Height+20);
                 btnClear.Location = new System.Drawing.Point(btnClear.Location.X, btnclear);
 
