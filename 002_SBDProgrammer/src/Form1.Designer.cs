@@ -24,6 +24,7 @@ namespace SBD_Programmer
         int requestcode = 1;
         string param = "OK";
         int reducecount = 2;
+        int index = 0;
 
 
 

@@ -35,6 +35,7 @@ namespace SBD_Programmer
 
             RefreshParamList();
             RefreshDGV();
+            dgvDisplay.Height += txtCOMOutput.Height + 20;
             RefreshStatus();
 
         }
@@ -93,7 +94,6 @@ namespace SBD_Programmer
                         row.Cells["ValueToSet"].ReadOnly = true;
                 }
 
-                dgvDisplay.Height += txtCOMOutput.Height + 20;
             }
             catch
             {
@@ -188,8 +188,10 @@ namespace SBD_Programmer
 
             }
 
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
+                return;
             }
 
 
@@ -212,15 +214,18 @@ namespace SBD_Programmer
             }
 
 
-            try
+            if (COMPort.IsOpen)
             {
-                COMPort.DataReceived += new SerialDataReceivedEventHandler(COMPort_DataReceived);
+                try
+                {
+                    COMPort.DataReceived += new SerialDataReceivedEventHandler(COMPort_DataReceived);
 
 
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
 
             if (COMPort.IsOpen)
@@ -259,7 +264,6 @@ namespace SBD_Programmer
             }
             else
             {
-                int index = 0;
                 string template = "";
 
                 checktxtCOMOutputStatus();
@@ -272,11 +276,6 @@ namespace SBD_Programmer
 
                 if (requestcode == 2)
                 {
-                    foreach (DataGridViewRow row in dgvDisplay.Rows)
-                    {
-                        row.Cells[2].Value = "";
-
-                    }
                     string[] strArray = template.Split('\r');
                     for (int i = 0; i < strArray.Length; i++)
                     {
@@ -313,11 +312,6 @@ namespace SBD_Programmer
 
                 if (requestcode == 100)
                 {
-                    foreach (DataGridViewRow row in dgvDisplay.Rows)
-                    {
-                        row.Cells[2].Value = "";
-
-                    }
                     string[] strArray = template.Split('\r');
                     for (int i = 0; i < strArray.Length; i++)
                     {
@@ -429,6 +423,12 @@ namespace SBD_Programmer
         private void FillDGVValues()
         {
             int counter = 0;
+            index = 0;
+            foreach (DataGridViewRow row in dgvDisplay.Rows)
+            {
+                row.Cells[2].Value = "";
+
+            }
             while (counter < dgvDisplay.Rows.Count)
             {
 
@@ -453,6 +453,12 @@ namespace SBD_Programmer
         private void FillDGVValues2()
         {
             int counter = 0;
+            index = 0;
+            foreach (DataGridViewRow row in dgvDisplay.Rows)
+            {
+                row.Cells[2].Value = "";
+
+            }
             while (counter < dgvDisplay.Rows.Count)
             {
 
@@ -615,7 +621,7 @@ namespace SBD_Programmer
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string sPath = @"D:\Projects\Dalvovan\VS\Parser\XML Files\ProgrammerSettings1.xml";
+            string sPath = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(sFileName), "ProgrammerSettings1.xml");
 
             DataTable dt = new DataTable("xmldata");
             dt.Columns.Add("Parameter");
@@ -629,9 +635,9 @@ namespace SBD_Programmer
                 dr[0] = sParams[i];
                 if (i > 0 )
                 {
-                    if (dgvDisplay.Rows[i].Cells[1].Value.ToString() != null)
+                    if (dgvDisplay.Rows[i].Cells[2].Value != null)
                     {
-                        if (dgvDisplay.Rows[i].Cells[1].Value.ToString().Length > 2)
+                        if (dgvDisplay.Rows[i].Cells[2].Value.ToString().Length > 2)
                             dr[1] = dgvDisplay.Rows[i].Cells[2].Value.ToString().Substring(1, dgvDisplay.Rows[i].Cells[2].Value.ToString().Length - 2) + '#';
                     }
 

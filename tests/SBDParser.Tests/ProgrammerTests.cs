@@ -95,14 +95,21 @@ namespace SBDParser.Tests
             using (Programmer programmer = new Programmer())
             {
                 programmer.Show();
+                // button1 is hidden in the designer, so its Click is raised as a click would
+                MethodInfo click = typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                // No value read yet: the table cannot be written, and that is said
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    click.Invoke(Dialogs.Get<Button>(programmer, "button1"), new object[] { System.EventArgs.Empty });
+                    Assert.NotEmpty(dialogs.Messages);
+                }
                 // The current values as the board's answers leave them in the grid
                 for (int i = 1; i < 22; i++)
                     Grid(programmer).Rows[i].Cells["CurrentValue"].Value = "\n" + (i * 10) + " ";
-                // button1 is hidden in the designer, so its Click is raised as a click would
-                typeof(Button).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Dialogs.Get<Button>(programmer, "button1"), new object[] { System.EventArgs.Empty });
+                click.Invoke(Dialogs.Get<Button>(programmer, "button1"), new object[] { System.EventArgs.Empty });
             }
-            XElement[] commands = XDocument.Parse(File.ReadAllText(@"D:\Projects\Dalvovan\VS\Parser\XML Files\ProgrammerSettings1.xml")).Root.Elements("Command").ToArray();
+            // Written beside the parameter table in use
+            XElement[] commands = XDocument.Load(Path.Combine(Dir, "ProgrammerSettings1.xml")).Root.Elements("Command").ToArray();
             Assert.Equal(22, commands.Length);
             Assert.Equal(new[] { "Firmware Revision No", "0", "sec", "0-100" }, commands[0].Elements().Select(e => e.Value));
             Assert.Equal(new[] { "Sensor Sampling Interval", "100", "sec", "0-100" }, commands[10].Elements().Select(e => e.Value));

@@ -55,6 +55,22 @@ namespace SBDParser.Tests
         }
 
         [Fact]
+        public void FinishSavesTheTableWhenTheWizardFileCannotBeWritten()
+        {
+            string table = Table();
+            // Where the wizard file should go, a folder stands: as on a machine without that drive, it cannot be written
+            Directory.CreateDirectory(@"D:\ProgrammerWizard.txt");
+            using (Dialogs dialogs = new Dialogs())
+            using (WizardForm1 wizard = new WizardForm1())
+            {
+                wizard.Show();
+                Finish(wizard);
+                Assert.Single(dialogs.Messages);
+            }
+            Assert.Equal("300", Values(table)[10]);
+        }
+
+        [Fact]
         public void CancelLeavesTheTableAlone()
         {
             string table = Table();

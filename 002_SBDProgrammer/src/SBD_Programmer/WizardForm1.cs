@@ -30,6 +30,7 @@ namespace SBD_Programmer
         int IridiumRetryCount = 1;
         int UARTMessageWaitTime = 0;
         int DelayBeforeSleep = 0;
+        ToolTip ToolTip1 = new ToolTip();
 
         
         public WizardForm1()
@@ -124,34 +125,41 @@ namespace SBD_Programmer
             if (btnCancel.Text == "Finish")
             {
                
-                File.Delete("D:\\ProgrammerWizard.txt"); // delete data from file
-                StringBuilder writecontentsb = new StringBuilder();
-               panicmessage = this.txtPanicTextMessage.Text;
-
-                using (StreamWriter sw = new StreamWriter("D:\\ProgrammerWizard.txt",true))
+                try
                 {
-                    sw.Write("COMport: "+ ComPort +"\r\n");
-                    sw.Write("BaudRate: " + BaudRate + "\r\n");
+                    File.Delete("D:\\ProgrammerWizard.txt"); // delete data from file
+                    StringBuilder writecontentsb = new StringBuilder();
+                   panicmessage = this.txtPanicTextMessage.Text;
+
+                    using (StreamWriter sw = new StreamWriter("D:\\ProgrammerWizard.txt",true))
+                    {
+                        sw.Write("COMport: "+ ComPort +"\r\n");
+                        sw.Write("BaudRate: " + BaudRate + "\r\n");
 
                 
-                    sw.Write("Payload: " + payload.ToString() + "\r\n");
-                    sw.Write("Free Running: " + freerunning.ToString() + "\r\n");
-                    sw.Write("Header: " + header.ToString() + "\r\n");
+                        sw.Write("Payload: " + payload.ToString() + "\r\n");
+                        sw.Write("Free Running: " + freerunning.ToString() + "\r\n");
+                        sw.Write("Header: " + header.ToString() + "\r\n");
 
-                    sw.Write("GPS Acquisition Timeout: " + GPSAcqusitionTimeout.ToString() + "\r\n");
-                    sw.Write("Sensor Sampling Rate: " + SensorSamplingInterval.ToString() + "\r\n");
-                    sw.Write("Iridium Retry Count: " + IridiumRetryCount.ToString() + "\r\n");
-                    sw.Write("UART Wait Time: " + UARTMessageWaitTime.ToString() + "\r\n");
+                        sw.Write("GPS Acquisition Timeout: " + GPSAcqusitionTimeout.ToString() + "\r\n");
+                        sw.Write("Sensor Sampling Rate: " + SensorSamplingInterval.ToString() + "\r\n");
+                        sw.Write("Iridium Retry Count: " + IridiumRetryCount.ToString() + "\r\n");
+                        sw.Write("UART Wait Time: " + UARTMessageWaitTime.ToString() + "\r\n");
 
-                    sw.Write("GPS Antenna Type: " + GPSAntennaType.ToString() + "\r\n");
-                    sw.Write("GPS Stream Output: " + GPSSentenceDisplay.ToString() + "\r\n");
+                        sw.Write("GPS Antenna Type: " + GPSAntennaType.ToString() + "\r\n");
+                        sw.Write("GPS Stream Output: " + GPSSentenceDisplay.ToString() + "\r\n");
 
-                    sw.Write("Checksum: " + ChecksumUART.ToString() + "\r\n");
-                    sw.Write("Delay before sleep: " + DelayBeforeSleep.ToString() + "\r\n");
+                        sw.Write("Checksum: " + ChecksumUART.ToString() + "\r\n");
+                        sw.Write("Delay before sleep: " + DelayBeforeSleep.ToString() + "\r\n");
 
-                    sw.Write("Panic Payload: " + panicpayload.ToString() + "\r\n");
-                    sw.Write("Panic Message " + panicmessage + "\r\n");
+                        sw.Write("Panic Payload: " + panicpayload.ToString() + "\r\n");
+                        sw.Write("Panic Message " + panicmessage + "\r\n");
                     
+                    }
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
                 }
 
                 xmlio.UpdateXmlValue(9, freerunning.ToString());
@@ -200,7 +208,6 @@ namespace SBD_Programmer
 
         private void pbHelp_MouseHover(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();    
             ToolTip1.SetToolTip(this.pbHelp, "What is this? Click for more information.");
         }
 
