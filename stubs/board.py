@@ -19,7 +19,7 @@ import xml.etree.ElementTree as ET
 
 here = os.path.dirname(os.path.abspath(__file__))
 link = sys.argv[1] if len(sys.argv) > 1 else '/dev/ttyUSB0'
-table = sys.argv[2] if len(sys.argv) > 2 else os.path.join(here, '..', '002_SBDProgrammer', 'ProgrammerSettings.xml')
+table = sys.argv[2] if len(sys.argv) > 2 else os.path.join(here, '..', 'SBDProgrammer', 'ProgrammerSettings.xml')
 constants = [command.findtext('Value') for command in ET.parse(table).getroot().findall('Command')]
 
 signal.signal(signal.SIGTERM, lambda signum, frame: sys.exit(0))
