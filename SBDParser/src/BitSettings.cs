@@ -19,25 +19,25 @@ namespace SBD_Parser
         {
             dgvBitSettings.Rows.Clear();
             int index=1;
-            dgvBitSettings.Rows.Add(index++, (string)("Latitude"), "latbits", (int)(SBD_Parser.Properties.Settings.Default["latbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Longitude"), "longbits", (int)(SBD_Parser.Properties.Settings.Default["longbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Year"), "yearbits", (int)(SBD_Parser.Properties.Settings.Default["yearbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Days"), "daybits", (int)(SBD_Parser.Properties.Settings.Default["daybits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Hours"), "hourbits", (int)(SBD_Parser.Properties.Settings.Default["hourbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Minutes"), "minbits", (int)(SBD_Parser.Properties.Settings.Default["minbits"]));
+            dgvBitSettings.Rows.Add(index++, "Latitude", "latbits", (int)(SBD_Parser.Properties.Settings.Default["latbits"]));
+            dgvBitSettings.Rows.Add(index++, "Longitude", "longbits", (int)(SBD_Parser.Properties.Settings.Default["longbits"]));
+            dgvBitSettings.Rows.Add(index++, "Year", "yearbits", (int)(SBD_Parser.Properties.Settings.Default["yearbits"]));
+            dgvBitSettings.Rows.Add(index++, "Days", "daybits", (int)(SBD_Parser.Properties.Settings.Default["daybits"]));
+            dgvBitSettings.Rows.Add(index++, "Hours", "hourbits", (int)(SBD_Parser.Properties.Settings.Default["hourbits"]));
+            dgvBitSettings.Rows.Add(index++, "Minutes", "minbits", (int)(SBD_Parser.Properties.Settings.Default["minbits"]));
 
-            dgvBitSettings.Rows.Add(index++, (string)("Supply Voltage"), "supplyvbits", (int)(SBD_Parser.Properties.Settings.Default["supplyvbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("ADC 1"), "adc1bits", (int)(SBD_Parser.Properties.Settings.Default["adc1bits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("ADC 2"), "adc2bits", (int)(SBD_Parser.Properties.Settings.Default["adc2bits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("GPIO 1"), "gpio1bits", (int)(SBD_Parser.Properties.Settings.Default["gpio1bits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("GPIO 2"), "gpio2bits", (int)(SBD_Parser.Properties.Settings.Default["gpio2bits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Accelerometer X"), "accxbits", (int)(SBD_Parser.Properties.Settings.Default["accxbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Accelerometer Y"), "accybits", (int)(SBD_Parser.Properties.Settings.Default["accybits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Accelerometer Z"), "acczbits", (int)(SBD_Parser.Properties.Settings.Default["acczbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Temperature"), "tempbits", (int)(SBD_Parser.Properties.Settings.Default["tempbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Gyroscope X"), "gyroxbits", (int)(SBD_Parser.Properties.Settings.Default["gyroxbits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Gyroscope Y"), "gyroybits", (int)(SBD_Parser.Properties.Settings.Default["gyroybits"]));
-            dgvBitSettings.Rows.Add(index++, (string)("Gyroscope Z"), "gyrozbits", (int)(SBD_Parser.Properties.Settings.Default["gyrozbits"]));
+            dgvBitSettings.Rows.Add(index++, "Supply Voltage", "supplyvbits", (int)(SBD_Parser.Properties.Settings.Default["supplyvbits"]));
+            dgvBitSettings.Rows.Add(index++, "ADC 1", "adc1bits", (int)(SBD_Parser.Properties.Settings.Default["adc1bits"]));
+            dgvBitSettings.Rows.Add(index++, "ADC 2", "adc2bits", (int)(SBD_Parser.Properties.Settings.Default["adc2bits"]));
+            dgvBitSettings.Rows.Add(index++, "GPIO 1", "gpio1bits", (int)(SBD_Parser.Properties.Settings.Default["gpio1bits"]));
+            dgvBitSettings.Rows.Add(index++, "GPIO 2", "gpio2bits", (int)(SBD_Parser.Properties.Settings.Default["gpio2bits"]));
+            dgvBitSettings.Rows.Add(index++, "Accelerometer X", "accxbits", (int)(SBD_Parser.Properties.Settings.Default["accxbits"]));
+            dgvBitSettings.Rows.Add(index++, "Accelerometer Y", "accybits", (int)(SBD_Parser.Properties.Settings.Default["accybits"]));
+            dgvBitSettings.Rows.Add(index++, "Accelerometer Z", "acczbits", (int)(SBD_Parser.Properties.Settings.Default["acczbits"]));
+            dgvBitSettings.Rows.Add(index++, "Temperature", "tempbits", (int)(SBD_Parser.Properties.Settings.Default["tempbits"]));
+            dgvBitSettings.Rows.Add(index++, "Gyroscope X", "gyroxbits", (int)(SBD_Parser.Properties.Settings.Default["gyroxbits"]));
+            dgvBitSettings.Rows.Add(index++, "Gyroscope Y", "gyroybits", (int)(SBD_Parser.Properties.Settings.Default["gyroybits"]));
+            dgvBitSettings.Rows.Add(index++, "Gyroscope Z", "gyrozbits", (int)(SBD_Parser.Properties.Settings.Default["gyrozbits"]));
 
         }
 

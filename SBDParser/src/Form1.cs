@@ -213,7 +213,7 @@ namespace SBD_Parser
                     for (int k = 0; k < divresult; k++)
                     {
                         value <<= 8;
-                        value += (int)bytesRead[bytesoffset - 1-k];
+                        value += bytesRead[bytesoffset - 1-k];
                     }
                     
                     int noleft = bitstoread-(divresult*8);
@@ -245,7 +245,7 @@ namespace SBD_Parser
                     for (int k = 0; k < divresult; k++)
                     {
                         value <<= 8;
-                        value += (int)bytesRead[bytesoffset - 1 - k];
+                        value += bytesRead[bytesoffset - 1 - k];
                     }
 
                     int noleft = bitstoread-(divresult*8+remainder);
@@ -428,7 +428,7 @@ namespace SBD_Parser
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default["DefaultFilePath"] = (string)(folderBrowserDialog1.SelectedPath);
+                Properties.Settings.Default["DefaultFilePath"] = folderBrowserDialog1.SelectedPath;
                 openFileDialog1.InitialDirectory = (string)Properties.Settings.Default["DefaultFilePath"];
                 Properties.Settings.Default.Save();
             }
@@ -462,7 +462,7 @@ namespace SBD_Parser
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                Properties.Settings.Default["SaveFilePath"] = (string)(folderBrowserDialog1.SelectedPath);
+                Properties.Settings.Default["SaveFilePath"] = folderBrowserDialog1.SelectedPath;
                 savepath = (string)Properties.Settings.Default["SaveFilePath"];
                 sfdKML.InitialDirectory = savepath;
                 sfdCSV.InitialDirectory = savepath;
