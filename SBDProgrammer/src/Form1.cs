@@ -264,19 +264,16 @@ namespace SBD_Programmer
             }
             else
             {
-                string template = "";
-
                 checktxtCOMOutputStatus();
 
-                template = text;
-                txtCOMOutput.Text += template;
+                txtCOMOutput.Text += text;
                 txtCOMOutput.SelectionStart = txtCOMOutput.Text.Length;
                 txtCOMOutput.ScrollToCaret();
 
 
                 if (requestcode == 2)
                 {
-                    string[] strArray = template.Split('\r');
+                    string[] strArray = text.Split('\r');
                     for (int i = 0; i < strArray.Length; i++)
                     {
                         if (strArray[i].Contains(param))
@@ -300,7 +297,7 @@ namespace SBD_Programmer
 
                 if (requestcode > 2 && requestcode != 100)
                 {
-                    string[] strArray = template.Split('\r');
+                    string[] strArray = text.Split('\r');
                     string temp = strArray[strArray.Length - 1];
 
 
@@ -312,7 +309,7 @@ namespace SBD_Programmer
 
                 if (requestcode == 100)
                 {
-                    string[] strArray = template.Split('\r');
+                    string[] strArray = text.Split('\r');
                     for (int i = 0; i < strArray.Length; i++)
                     {
                         if (strArray[i].Contains(param))
